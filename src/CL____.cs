@@ -2,7 +2,7 @@ using System;
 
 namespace Shogi3
 {
-    public class CL表示仕様
+    public partial class CL表示仕様
     {
         public Boolean タイトル表示Q { get; set; }
         public Boolean ルール表示Q { get; set; }

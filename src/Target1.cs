@@ -7,12 +7,9 @@ namespace Shogi3
     //--------------------------
     // 表示環境
     //--------------------------
-    public class CL表示仕様
+    public partial class CL表示仕様
     {
         // メンバ
-        public EN持駒面表示様  攻方持駒面表示様  {get;set;}
-        public EN持駒面表示様  受方持駒面表示様  {get;set;}
-        public EN受方持駒表示様 受方持駒表示様       {get;set;}
         public Boolean          注釈部表示         { get; set; }
         public Boolean          注釈部評言非表示   { get; set; }
 
@@ -34,14 +31,6 @@ namespace Shogi3
 
             this.注釈部表示        = 注釈部表示;
             this.注釈部評言非表示  = 注釈部評言非表示;
-        }
-
-        public CL表示仕様(CL表示仕様 元仕様)
-        {
-            foreach (var プロパティ in GetType().GetProperties())
-            {
-                プロパティ.SetValue(this,プロパティ.GetValue(元仕様,null),null);
-            }
         }
     }
 }

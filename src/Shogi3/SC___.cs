@@ -22,10 +22,10 @@ namespace Shogi3 {
     public string 出力ファイルパス { get; set; }
     public string 作品ファイル名 { get { return Path.GetFileName(作品ファイルパス); } }
     public string 作品ファイル拡張子 { get { return Path.GetExtension(作品ファイルパス); } }
-    public string 作品フォルダ { get { return Path.GetDirectoryName(作品ファイルパス) + @"\"; } }
+    public string 作品フォルダ { get { return Path.GetDirectoryName(作品ファイルパス) + Util.パス区切り文字; } }
     public string 出力ファイル名 { get { return Path.GetFileName(出力ファイルパス); } }
     public string 出力ファイル拡張子 { get { return Path.GetExtension(出力ファイルパス); } }
-    public string 出力先フォルダ { get { return Path.GetDirectoryName(出力ファイルパス) + @"\"; } }
+    public string 出力先フォルダ { get { return Path.GetDirectoryName(出力ファイルパス) + Util.パス区切り文字; } }
     //------------------------------------
     public CL作品列 作品列 { get; set; }
     public int 作品番号 { get; set; }
@@ -61,7 +61,6 @@ namespace Shogi3 {
       //
       if(Util.NotEmpty(作品ファイルパス0)) {
         作品読込み(作品ファイルパス0);
-        作品ファイルパス = 作品ファイルパス0;
         基本環境.作品フォルダ = 作品フォルダ;
         基本環境.設定ファイル書込み(元基本環境, null);
       } else {
@@ -86,6 +85,7 @@ namespace Shogi3 {
       作品列 = CL作品抽出.抽出分類(テキスト行);
       if(作品列 == null || 作品列.Length == 0) {
         MessageBox.Show("有効な将棋盤面データがありません...", Shogi3.名前, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        作品番号 = 0;
         return;
       }
 
@@ -272,11 +272,11 @@ namespace Shogi3 {
 
     //=======================================
     public void 出力ファイルパス再構築() {
-      string 出力ファイルパス0 = 出力ファイルパス.ToLower();
-      if(Util.Not(出力ファイルパス0.StartsWith(this.基本環境.出力先フォルダ))) {
-        出力ファイルパス0 = Regex.Replace(出力ファイルパス0, @"^.+\\", this.基本環境.出力先フォルダ);
+      string 出力ファイルパス0 = 出力ファイルパス;
+      if(Util.Not(出力ファイルパス0.StartsWith(this.基本環境.出力先フォルダ, StringComparison.OrdinalIgnoreCase))) {
+        出力ファイルパス0 = Regex.Replace(出力ファイルパス0, @"^.+" + Regex.Escape(Util.パス区切り文字), this.基本環境.出力先フォルダ);
       }
-      if(Util.Not(出力ファイルパス0.EndsWith(this.基本環境.出力ファイル拡張子))) {
+      if(Util.Not(出力ファイルパス0.EndsWith(this.基本環境.出力ファイル拡張子, StringComparison.OrdinalIgnoreCase))) {
         出力ファイルパス0 = Regex.Replace(出力ファイルパス0, @"\.\w+$", this.基本環境.出力ファイル拡張子);
       }
       出力ファイルパス = 出力ファイルパス0;

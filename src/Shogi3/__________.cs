@@ -46,7 +46,7 @@ namespace Shogi3
             return(値列.Max());
         }
 
-        static public Boolean Not(Boolean 値)      
+        static public Boolean Not(this Boolean 値)      
         {
             return(!値);
         }
@@ -60,7 +60,7 @@ namespace Shogi3
         static public Boolean 半角英数字Q(Char 値)      
         {  return(半角英字Q(値) || 半角数字Q(値)); }
 
-        static public Boolean NotEmpty<T>(T 値)
+        static public Boolean NotEmpty<T>(this T 値)
         {
             if (値.GetType() != typeof(String))
             { new Exception("引数の型がStringではありません...");}

@@ -29,7 +29,7 @@ namespace Shogi3
     public const string 字定SystemDefault = "SystemDefault";
 
     // 項目名辞書嚢、ここから
-    static Dictionary<string, string> 項目名辞書 { get; set; }
+    internal static Dictionary<string, string> 項目名辞書 { get; set; }
     static Dictionary<string, string> プロパティ名辞書 { get; set; }
     // 項目名辞書嚢、ここまで
 
