@@ -45,8 +45,10 @@ namespace Shogi3.Tests
         [Test]
         public void FMDBは作品ごとに配置を盤面に置く()
         {
-            var 作品列 = 開く("sample.fdb").作品列.ToList();
+            var 主制御 = 開く("sample.fdb");
+            var 作品列 = 主制御.作品列.ToList();
             Assert.AreEqual(2, 作品列.Count);
+            Assert.AreEqual(9, 主制御.表示仕様.終了筋, "表示中の一作目（9x9）の表示仕様でない");
             var 一 = 作品列[0];
             Assert.AreEqual("山田太郎/ＤＢ一", 一.タイトル);
             Assert.AreEqual("協力詰 3手", 一.ルール条件手数);
