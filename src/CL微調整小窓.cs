@@ -40,7 +40,7 @@ namespace Shogi3
 
 		private CL微調整小窓()
 		{
-			値欄 = CL間隔小窓.値欄作成(this, 書込み対象リスト, 1, -999m, this.閉る釦_Click, this.保存釦_Click, this.適用釦_Click);
+			値欄 = CL間隔小窓.値欄作成(this, 書込み対象リスト, 1, this.閉る釦_Click, this.保存釦_Click, this.適用釦_Click);
 			this.Text = "微調整";
 			this.Load += new EventHandler(this.CL微調整小窓_Load);
 		}

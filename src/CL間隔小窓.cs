@@ -38,7 +38,7 @@ namespace Shogi3
 
 		private CL間隔小窓()
 		{
-			値欄 = 値欄作成(this, 書込み対象リスト, 0, 0m, this.閉る釦_Click, this.保存釦_Click, this.適用釦_Click);
+			値欄 = 値欄作成(this, 書込み対象リスト, 0, this.閉る釦_Click, this.保存釦_Click, this.適用釦_Click);
 			this.Text = "行間等設定";
 			this.Load += new EventHandler(this.CL間隔小窓_Load);
 		}
@@ -93,7 +93,7 @@ namespace Shogi3
 		/// <summary>
 		/// 項目ごとに札（項目名辞書の名前）と値欄を並べ、下に釦板（閉じる、保存、適用）を置きます。微調整小窓も使います
 		/// </summary>
-		internal static Dictionary<string, NumericUpDown> 値欄作成(Form 小窓, List<string> 項目列, int 小数桁, decimal 最小, EventHandler 閉る, EventHandler 保存, EventHandler 適用)
+		internal static Dictionary<string, NumericUpDown> 値欄作成(Form 小窓, List<string> 項目列, int 小数桁, EventHandler 閉る, EventHandler 保存, EventHandler 適用)
 		{
 			var 欄 = new Dictionary<string, NumericUpDown>();
 			var 格 = new TableLayoutPanel { Name = "値格", ColumnCount = 2, Dock = DockStyle.Fill, Padding = new Padding(6) };
@@ -102,7 +102,7 @@ namespace Shogi3
 				格.Controls.Add(new Label { Text = CL基本環境.項目名辞書[項目], AutoSize = true, Anchor = AnchorStyles.Left });
 				欄[項目] = new NumericUpDown {
 					Name = 項目 + "値", DecimalPlaces = 小数桁, Increment = 小数桁 == 0 ? 1m : 0.1m,
-					Minimum = 最小, Maximum = 999m, Width = 80 };
+					Minimum = -999m, Maximum = 999m, Width = 80 };
 				格.Controls.Add(欄[項目]);
 			}
 			var 釦板 = new Panel { Name = "釦板", Dock = DockStyle.Bottom, Height = 40 };

@@ -10,7 +10,7 @@ namespace Shogi3
         public CL主制御 主制御 { get; private set; }
 
         // 描画位置...
-        public Point 描画位置 { get { return new Point(this.Left, this.Top + 釦帯枠.TopToolStripPanel.Height); } }
+        public Point 描画位置 { get { return 描画板.PointToScreen(Point.Empty); } }
 
         // 移動量...
         private Int32 移動量横 { get; set; }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using NUnit.Framework;
 
 namespace Shogi3.Tests
@@ -54,6 +55,44 @@ namespace Shogi3.Tests
             Assert.AreEqual(new Size(1000, 900), 作品.原画.画板.Size);
             主制御.原画再作成(new Size(10, 10));
             Assert.AreEqual(作品.描画仕様.描画サイズ, 作品.原画.画板.Size);
+        }
+
+        // 区画の中で白くない点を囲む区画（細い線の字も拾う）
+        static Rectangle 字の範囲(Bitmap 画板, Rectangle 区画)
+        {
+            var 点 = (from x in Enumerable.Range(区画.Left, 区画.Width) from y in Enumerable.Range(区画.Top, 区画.Height)
+                     where 画板.GetPixel(x, y).GetBrightness() < 0.95f select new Point(x, y)).ToList();
+            Assert.IsNotEmpty(点, "区画 {0} に字がない", 区画);
+            return Rectangle.FromLTRB(点.Min(p => p.X), 点.Min(p => p.Y), 点.Max(p => p.X) + 1, 点.Max(p => p.Y) + 1);
+        }
+
+        [Test]
+        public void 描く持駒の字で巾を測るので持駒行は画板の右端に届かない()
+        {
+            主制御.作品読込み(SC試験補助.データ("wide.fdb"));
+            var 作品 = 主制御.作品列[1];
+            var 画板 = 作品.原画.画板;
+            Assert.AreEqual("飛2角2金4銀4桂4", 作品.攻方持駒);
+            var 持駒行 = new Rectangle(0, 作品.描画仕様.盤面下 + 3, 画板.Width, 主制御.従属環境.攻持駒行高 - 3);
+            Assert.Greater(黒点数(画板, 持駒行), 0);
+            Assert.AreEqual(0, 黒点数(画板, new Rectangle(画板.Width - 主制御.従属環境.筋段字巾 / 2, 持駒行.Top, 主制御.従属環境.筋段字巾 / 2, 持駒行.Height)), "持駒が切れている");
+        }
+
+        [Test]
+        public void 十段からの段字は一行で盤面の線に掛からない()
+        {
+            主制御.作品読込み(SC試験補助.データ("wide.fdb"));
+            var 作品 = 主制御.作品列[2];
+            var 画板 = 作品.原画.画板;
+            Assert.AreEqual(12, 作品.段数);
+            int 高 = 主制御.従属環境.枡高 - 1, 右 = 作品.描画仕様.盤面右;
+            foreach (var 段 in new[] { 10, 11, 12 })
+            {
+                // 外枠線（既定の 2px）は 右-1～右：その右隣から字までが空いている
+                var 範囲 = 字の範囲(画板, new Rectangle(右 + 1, 作品.描画仕様.盤面上 + 高 * (段 - 1) + 2, 画板.Width - 右 - 1, 高 - 3));
+                Assert.Greater(範囲.Width, 範囲.Height, "{0}段の二字が横に並ばない", 段);
+                Assert.Greater(範囲.Left, 右 + 1, "{0}段の字が盤面の線に掛かる", 段);
+            }
         }
 
         [Test]

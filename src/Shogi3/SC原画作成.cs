@@ -74,7 +74,7 @@ namespace Shogi3
                 if (Util.Not(下切Q)) { 描画.DrawLine(外枠, 仕様.盤面左, y1, 仕様.盤面右, y1); }
             }
 
-            using (var 中央 = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            using (var 中央 = new StringFormat(StringFormatFlags.NoWrap) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 for (var 筋 = 表示仕様.開始筋; 筋 <= 表示仕様.終了筋; 筋++)
                 {
@@ -102,8 +102,9 @@ namespace Shogi3
                 {
                     for (var 段 = 表示仕様.開始段; 段 <= 表示仕様.終了段; 段++)
                     {
-                        var 区画 = new RectangleF(仕様.盤面右 + 基本環境.段字微調横, y0 + 高 * (段 - 表示仕様.開始段) + 基本環境.段字微調竪, 従属環境.筋段字巾, 従属環境.枡高);
-                        描画.DrawString(Util.漢数編集(表示仕様.段開始数字 + 段 - 1), 基本環境.筋段字母, 黒, 区画, 中央);
+                        var 字 = Util.漢数編集(表示仕様.段開始数字 + 段 - 1);   // 十段からは二字：欄より広ければ欄を広げて盤面に掛けない
+                        var 区画 = new RectangleF(仕様.盤面右 + 基本環境.段字微調横, y0 + 高 * (段 - 表示仕様.開始段) + 基本環境.段字微調竪, Math.Max(従属環境.筋段字巾, 描画.MeasureString(字, 基本環境.筋段字母).Width), 従属環境.枡高);
+                        描画.DrawString(字, 基本環境.筋段字母, 黒, 区画, 中央);
                     }
                 }
             }

@@ -123,13 +123,13 @@ namespace Shogi3
 						}
 						if (表示仕様.攻方持駒表示Q)
 						{
-							var w寸法F = w描画.MeasureString(作品.攻方持駒, 基本環境.駒面字母, 1000, w書式);
+							var w寸法F = w描画.MeasureString(SC原画作成.持駒編集(作品.攻方持駒, 表示仕様.攻方持駒面表示様), 基本環境.駒面字母, 1000, w書式);
 							var w寸法 = w寸法F.ToSize();
 							攻方持駒巾 = w寸法.Width;
 						}
 						if (作品.受方持駒ありQ && 表示仕様.受方持駒表示様 != EN受方持駒表示様.表示しない)
 						{
-							var w寸法F = w描画.MeasureString(作品.受方持駒, 基本環境.駒面字母, 1000, w書式);
+							var w寸法F = w描画.MeasureString(SC原画作成.持駒編集(作品.受方持駒, 表示仕様.受方持駒面表示様), 基本環境.駒面字母, 1000, w書式);
 							var w寸法 = w寸法F.ToSize();
 							受方持駒巾 = w寸法.Width;
 						}
