@@ -109,7 +109,9 @@ namespace Shogi3
                     }
                     else
                     {
-                        作品.筋数 = 作品.段数 = Int32.Parse(要素.Value);
+                        Int32 数;
+                        Int32.TryParse(要素.Value, out 数);
+                        作品.筋数 = 作品.段数 = 数;
                     }
                     if (作品.筋数 <= 0 || 作品.段数 <= 0 || 作品.筋数 >= 100 || 作品.段数 >= 100)
                     {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -40,6 +41,11 @@ namespace Shogi3.Tests
             Assert.AreEqual(" ・ ・ ・ ・n仏 ・ ・ ・ ・", fmza.盤面行[4]);
             CollectionAssert.AreEqual(new[] { "/EF 仏=飛と同じ動き", "仏は中立駒" }, fmza.注釈行);
             CollectionAssert.AreEqual(new[] { "１２金まで" }, 作品列[4].注釈行);
+
+            // 最終図が読めず、後に開始行もないときは、そこまでの作品で終わる
+            var 途中まで = File.ReadLines(SC試験補助.データ("sample.fmo"), Encoding.GetEncoding(932)).TakeWhile(x => !x.Contains("持駒：なし  ")).ToList();
+            途中まで.AddRange(new[] { "受方持駒：なし    受方持駒：なし", "（以下略）" });
+            CollectionAssert.AreEqual(new[] { "第一作" }, CL作品抽出.抽出分類(途中まで).ToList().Select(x => x.タイトル).ToArray());
         }
 
         [Test]
@@ -58,6 +64,11 @@ namespace Shogi3.Tests
             Assert.AreEqual(5, 二.筋数);
             Assert.AreEqual(" ・ ・ と ・ ・", 二.盤面行[2]);
             CollectionAssert.AreEqual(new[] { "一行だけ" }, 二.注釈行);
+
+            // 種類の行がルールの行より前でも、中将棋詰物は 12x12 のまま
+            var 中将棋 = CL作品抽出.抽出分類(new List<string> { "作品1開始", "種類：中将棋詰物", "ルール：詰将棋", "受方：11a玉", "／作品1終了" });
+            Assert.AreEqual(12, 中将棋[1].筋数);
+            Assert.AreEqual(" ・v玉" + string.Concat(Enumerable.Repeat(" ・", 10)), 中将棋[1].盤面行[0]);
         }
 
         [Test]

@@ -12,6 +12,7 @@ namespace Shogi3.Tests
         {
             var 主制御 = SC試験補助.主画面.主制御;
             var 出力先 = SC試験補助.主画面出力先;
+            File.WriteAllText(Path.Combine(出力先, "Shogi3_007.png.bak"), "控え");   // 連番の名の後に続きのある名は数えない
             foreach (var 形式 in new[] { "PNG形式", "GIF形式", "BMP形式", "テキスト形式" })
             {
                 主制御.基本環境.画像データ形式 = 形式;

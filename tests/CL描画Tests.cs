@@ -46,6 +46,11 @@ namespace Shogi3.Tests
             { Assert.Greater(黒点数(画板, 枡内(枡.X, 枡.Y)), 20, "枡 {0} に駒がない", 枡); }
             foreach (var 枡 in new[] { new Point(1, 2), new Point(2, 3), new Point(1, 4), new Point(6, 7), new Point(8, 7), new Point(7, 6), new Point(7, 8), new Point(4, 4), new Point(6, 4), new Point(5, 3), new Point(5, 5) })
             { Assert.AreEqual(0, 黒点数(画板, 枡内(枡.X, 枡.Y)), "空枡 {0} にはみ出した", 枡); }
+
+            // 作品がなければ、表示仕様の範囲（既定 9x9）の盤面の寸法にする
+            var 作品なし = new CL描画仕様(主制御.基本環境, 主制御.表示仕様, 主制御.従属環境, null);
+            Assert.AreEqual(作品.描画仕様.盤面右, 作品なし.盤面右);
+            Assert.AreEqual(作品.描画仕様.盤面下 - 作品.描画仕様.盤面上, 作品なし.盤面下 - 作品なし.盤面上);
         }
 
         [Test]

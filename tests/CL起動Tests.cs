@@ -17,8 +17,10 @@ namespace Shogi3.Tests
             Assert.AreEqual("30", SC試験補助.設定値(設定, "盤面左側間"));
 
             var 符号 = Encoding.GetEncoding(932);
-            File.WriteAllLines(設定, File.ReadAllLines(設定, 符号).Select(x => x.StartsWith("盤面左側間") ? "盤面左側間 = 44" : x).ToArray(), 符号);
-            Assert.AreEqual(44, new CL主制御(new[] { 設定 }).基本環境.盤面左側間);
+            File.WriteAllLines(設定, File.ReadAllLines(設定, 符号).Select(x => x.StartsWith("盤面左側間") ? "盤面左側間 = 44" : x.StartsWith("初期背景色") ? "初期背景色 = {135, 206, 235}" : x).ToArray(), 符号);
+            var 基本環境 = new CL主制御(new[] { 設定 }).基本環境;
+            Assert.AreEqual(44, 基本環境.盤面左側間);
+            Assert.AreEqual(System.Drawing.Color.FromArgb(255, 135, 206, 235).ToArgb(), 基本環境.初期背景色.ToArgb(), "不透明度のない色は不透明");
         }
 
         [Test]

@@ -26,9 +26,8 @@ namespace Shogi3
                 var 終了文字列 = Regex.Replace(作品列挙.ElementAt(0),RE_FM_DB,"／$1$2終了");
 
                 var 作品 = FDB作品切出し(作品列挙,終了文字列);
-                if (作品 == null)
-                { break; }
-                作品lst.Add(作品);
+                if (作品 != null)
+                { 作品lst.Add(作品); }
                 if (作品lst.Count >= 100)
                 { break; }
 
@@ -104,7 +103,7 @@ namespace Shogi3
                     作品.ルール条件手数 += 値;
                     if (Regex.IsMatch(作品.ルール条件手数,"京都将棋|５五将棋"))
                     { 作品.筋数 = 作品.段数 = 5;}
-                    else
+                    else if (作品.筋数 == 0)
                     { 作品.筋数 = 作品.段数 = 9;}
 
                     作品.盤面行 = CL作品抽出.初期盤面行作成(作品);

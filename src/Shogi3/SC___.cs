@@ -163,6 +163,7 @@ namespace Shogi3 {
         Bitmap 出力図板 = new Bitmap(作品列[作品番号].原画.画板);
         描画域.DrawToBitmap(出力図板, new Rectangle(new Point(0, 0), 作品列[作品番号].原画.画板.Size));
         出力図板.Save(出力ファイルパス, 図形式);
+        出力図板.Dispose();
       } else {
         作品列[作品番号].テキスト出力(出力ファイルパス);
       }
@@ -219,7 +220,7 @@ namespace Shogi3 {
     //-----------------------------------
     private string 自動出力ファイル名取得(string ファイル拡張子) {
       int 取得版 = 1;
-      List<string> 配置状況表 = Directory.GetFileSystemEntries(this.出力先フォルダ).Where(x => Regex.IsMatch(x, 基本環境.出力ファイル名固定部 + @"\d{3}\.(emf|gif|png|bmp|txt)", RegexOptions.IgnoreCase)).ToList();
+      List<string> 配置状況表 = Directory.GetFileSystemEntries(this.出力先フォルダ).Where(x => Regex.IsMatch(x, 基本環境.出力ファイル名固定部 + @"\d{3}\.(emf|gif|png|bmp|txt)$", RegexOptions.IgnoreCase)).ToList();
       if(1 <= 配置状況表.Count) {
         取得版 = 配置状況表.Select(x => Regex.Replace(x, @"^.*(\d{3})\.[^.]+$", "$1")).Max(x => int.Parse(x))  + 1;
       }

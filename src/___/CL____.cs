@@ -289,7 +289,7 @@ namespace Shogi3
       Color result;
       Match match = Regex.Match(色指定, @"{(\s*(\d+)\s*,)?\s*(\d+)\s*,\s*(\d+)\s*,\s*(\d+)\s*}");
       if(match.Success) {
-        int acolor = 0;
+        int acolor = 255;
         if(match.Groups[2].Value.Length >= 1) {
           acolor = int.Parse(match.Groups[2].Value);
         }

@@ -47,7 +47,7 @@ namespace Shogi3
 							作品列.Add(w2);
 							if (作品列.Count >= 100)
 								break;
-							言 = 言.SkipWhile(x => !Regex.IsMatch(x, RE横枠行2)).Skip(w1.段数 + 3);
+							言 = 言.SkipWhile(x => !Regex.IsMatch(x, RE横枠行2)).Skip(w2.段数 + 3);
 						}
 						if (w再開)
 							continue;
@@ -60,7 +60,7 @@ namespace Shogi3
 
 		static CL作品 切出し分類(IEnumerable<string> テキスト列)
 		{
-			var w1 = テキスト列.ElementAt(0);
+			var w1 = テキスト列.FirstOrDefault() ?? string.Empty;
 			var w2 = テキスト列.Skip(1);
 			if (Regex.IsMatch(w1, RE_SHOGI3盤面開始))
 				return SHOGI3作品切出し(w2);
@@ -140,6 +140,8 @@ namespace Shogi3
 			}
 			catch
 			{
+				if (w作品.段数 == 0)
+					return null;
 			}
 
 			var w腕 = new List<string>();
