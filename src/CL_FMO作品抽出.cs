@@ -14,42 +14,42 @@ namespace Shogi3
 		public CL作品列 実行(List<string> テキスト列)
 		{
 			var 作品列 = new List<CL作品>();
-			var 言 = テキスト列.AsEnumerable();
+			var 未読行列 = テキスト列.AsEnumerable();
 			while (true)
 			{
-				言 = 言.SkipWhile(x => !Regex.IsMatch(x, RE開始行));
-				var w1 = 切出し分類(言);
-				if (w1 != null)
+				未読行列 = 未読行列.SkipWhile(x => !Regex.IsMatch(x, RE開始行));
+				var 作品 = 切出し分類(未読行列);
+				if (作品 != null)
 				{
-					作品列.Add(w1);
+					作品列.Add(作品);
 					if (作品列.Count < 100)
 					{
-						言 = 言.SkipWhile(x => !Regex.IsMatch(x, RE横枠行)).Skip(w1.段数 + 3);
+						未読行列 = 未読行列.SkipWhile(x => !Regex.IsMatch(x, RE横枠行)).Skip(作品.段数 + 3);
 
-						var w再開 = false;
+						var 再開Q = false;
 						while (true)
 						{
-							言 = 言.SkipWhile(x => !Regex.IsMatch(x, RE最終図OR開始行));
-							var 要素数 = 言.Count();
+							未読行列 = 未読行列.SkipWhile(x => !Regex.IsMatch(x, RE最終図OR開始行));
+							var 要素数 = 未読行列.Count();
 							if (要素数 == 0)
 								break;
-							if (Regex.IsMatch(言.ElementAt(0), RE開始行))
+							if (Regex.IsMatch(未読行列.ElementAt(0), RE開始行))
 							{
-								w再開 = true;
+								再開Q = true;
 								break;
 							}
-							var w2 = FMO作品切出し2(言);
-							if (w2 == null)
+							var 最終図 = 最終図切出し(未読行列);
+							if (最終図 == null)
 							{
-								w再開 = true;
+								再開Q = true;
 								break;
 							}
-							作品列.Add(w2);
+							作品列.Add(最終図);
 							if (作品列.Count >= 100)
 								break;
-							言 = 言.SkipWhile(x => !Regex.IsMatch(x, RE横枠行2)).Skip(w2.段数 + 3);
+							未読行列 = 未読行列.SkipWhile(x => !Regex.IsMatch(x, RE最終図横枠行)).Skip(最終図.段数 + 3);
 						}
-						if (w再開)
+						if (再開Q)
 							continue;
 					}
 				}
@@ -60,183 +60,181 @@ namespace Shogi3
 
 		static CL作品 切出し分類(IEnumerable<string> テキスト列)
 		{
-			var w1 = テキスト列.FirstOrDefault() ?? string.Empty;
-			var w2 = テキスト列.Skip(1);
-			if (Regex.IsMatch(w1, RE_SHOGI3盤面開始))
-				return SHOGI3作品切出し(w2);
-			if (Regex.IsMatch(w1, RE_FMZA開始行))
-				return FMZA作品切出し(w2);
-			if (Regex.IsMatch(w1, RE_NFM開始行))
-				return NFM作品切出し(w2);
-			if (Regex.IsMatch(w1, RE_FM開始行))
-				return FM作品切出し(w2);
+			var 開始行 = テキスト列.FirstOrDefault() ?? string.Empty;
+			var 後続行列 = テキスト列.Skip(1);
+			if (Regex.IsMatch(開始行, RE_SHOGI3盤面開始))
+				return SHOGI3作品切出し(後続行列);
+			if (Regex.IsMatch(開始行, RE_FMZA開始行))
+				return FMZA作品切出し(後続行列);
+			if (Regex.IsMatch(開始行, RE_NFM開始行))
+				return NFM作品切出し(後続行列);
+			if (Regex.IsMatch(開始行, RE_FM開始行))
+				return FM作品切出し(後続行列);
 			return null;
 		}
 
 		static CL作品 SHOGI3作品切出し(IEnumerable<string> テキスト列)
 		{
-			int w1 = 0;
-			var w言 = テキスト列;
-			string w2;
-			var w作品 = new CL作品();
+			int 読行i = 0;
+			string 行;
+			var 作品 = new CL作品();
 			try
 			{
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				var w3 = RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行;
-				if (Regex.IsMatch(w2, w3))
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				var RE盤面部行 = RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行;
+				if (Regex.IsMatch(行, RE盤面部行))
 				{
-					w作品.ルール条件手数 = string.Empty;
-					w作品.タイトル = string.Empty;
+					作品.ルール条件手数 = string.Empty;
+					作品.タイトル = string.Empty;
 				}
 				else
 				{
-					w作品.タイトル = w2;
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (Regex.IsMatch(w2, w3))
+					作品.タイトル = 行;
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (Regex.IsMatch(行, RE盤面部行))
 					{
-						w作品.ルール条件手数 = w作品.タイトル;
-						w作品.タイトル = string.Empty;
+						作品.ルール条件手数 = 作品.タイトル;
+						作品.タイトル = string.Empty;
 					}
 					else
 					{
-						w作品.ルール条件手数 = w2;
-						w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+						作品.ルール条件手数 = 行;
+						行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 					}
 				}
-				if (Regex.IsMatch(w2, RE持駒行))
+				if (Regex.IsMatch(行, RE持駒行))
 				{
-					w作品.受方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					作品.受方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
-				if (Regex.IsMatch(w2, RE筋字行))
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE横枠行))
+				if (Regex.IsMatch(行, RE筋字行))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE横枠行))
 				{
-					w2 = Regex.Replace(w2, RE横枠行, "$1");
-					w作品.筋数 = w2.Length / 3;
+					行 = Regex.Replace(行, RE横枠行, "$1");
+					作品.筋数 = 行.Length / 3;
 				}
 				else
 				{
 					return null;
 				}
 
-				var w行=new List<string>();
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				int w段数 = 1;
+				var 盤面行=new List<string>();
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				int 段数 = 1;
 				while (true)
 				{
-					w行.Add(Regex.Replace(w2, RE盤面行, "$1"));
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (Regex.IsMatch(w2, RE横枠行))
+					盤面行.Add(Regex.Replace(行, RE盤面行, "$1"));
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (Regex.IsMatch(行, RE横枠行))
 						break;
-					w段数++;
+					段数++;
 				}
-				w作品.段数 = w段数;
-				w作品.盤面行 = w行.ToArray();
+				作品.段数 = 段数;
+				作品.盤面行 = 盤面行.ToArray();
 
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE持駒行))
-					w作品.攻方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE持駒行))
+					作品.攻方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
 			}
 			catch
 			{
-				if (w作品.段数 == 0)
+				if (作品.段数 == 0)
 					return null;
 			}
 
-			var w腕 = new List<string>();
+			var 注釈行lst = new List<string>();
 			try
 			{
-				var w盤面終 = "#盤面終了#|#盤面開始#";
+				var 終了行 = "#盤面終了#|#盤面開始#";
 				while (true)
 				{
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, false);
-					if (Regex.IsMatch(w2, RE注釈開始行))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, false);
+					if (Regex.IsMatch(行, RE注釈開始行))
 						continue;
-					if (Regex.IsMatch(w2, RE注釈終了行))
+					if (Regex.IsMatch(行, RE注釈終了行))
 						break;
-					if (Regex.IsMatch(w2, w盤面終))
+					if (Regex.IsMatch(行, 終了行))
 						break;
-					w腕.Add(w2);
+					注釈行lst.Add(行);
 				}
 			}
 			catch
 			{
 			}
 
-			w作品.注釈行 = w腕.ToArray();
-			return w作品;
+			作品.注釈行 = 注釈行lst.ToArray();
+			return 作品;
 		}
 
 		static CL作品 FMZA作品切出し(IEnumerable<string> テキスト列)
 		{
-			var w言 = テキスト列;
-			int w1 = 0;
-			string w2;
-			var w作品 = new CL作品();
-			var w腕 = new List<string>();
+			int 読行i = 0;
+			string 行;
+			var 作品 = new CL作品();
+			var 注釈行lst = new List<string>();
 			try
 			{
-				var w3 = REオプション情報 + "|" + RE_FM再開;
+				var RE前置行 = REオプション情報 + "|" + RE_FM再開;
 				do
 				{
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				} while (Regex.IsMatch(w2, w3));
-				w作品.タイトル = w2;
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				var w4 = RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行 + "|" + REフェアリー駒情報;
-				if (Regex.IsMatch(w2, w4))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				} while (Regex.IsMatch(行, RE前置行));
+				作品.タイトル = 行;
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				var RE盤面部行 = RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行 + "|" + REフェアリー駒情報;
+				if (Regex.IsMatch(行, RE盤面部行))
 				{
-					w作品.ルール条件手数 = w作品.タイトル;
-					w作品.タイトル = string.Empty;
+					作品.ルール条件手数 = 作品.タイトル;
+					作品.タイトル = string.Empty;
 				}
 				else
 				{
-					w作品.ルール条件手数 = w2;
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					作品.ルール条件手数 = 行;
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
 				while (true)
 				{
-					if (!Regex.IsMatch(w2, REフェアリー駒情報))
+					if (!Regex.IsMatch(行, REフェアリー駒情報))
 						break;
-					w腕.Add(w2);
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					注釈行lst.Add(行);
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
-				w作品.注釈行 = w腕.ToArray();
-				if (Regex.IsMatch(w2, RE持駒行))
+				作品.注釈行 = 注釈行lst.ToArray();
+				if (Regex.IsMatch(行, RE持駒行))
 				{
-					w作品.受方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					作品.受方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
-				if (Regex.IsMatch(w2, RE筋字行))
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE横枠行))
+				if (Regex.IsMatch(行, RE筋字行))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE横枠行))
 				{
-					w2 = Regex.Replace(w2, RE横枠行, "$1");
-					w作品.筋数 = w2.Length / 3;
+					行 = Regex.Replace(行, RE横枠行, "$1");
+					作品.筋数 = 行.Length / 3;
 				}
 				else
 				{
 					return null;
 				}
 
-				var w行 = new List<string>();
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				int w段数 = 1;
+				var 盤面行 = new List<string>();
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				int 段数 = 1;
 				while (true)
 				{
-					w行.Add(Regex.Replace(w2, RE盤面行, "$1"));
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (Regex.IsMatch(w2, RE横枠行))
+					盤面行.Add(Regex.Replace(行, RE盤面行, "$1"));
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (Regex.IsMatch(行, RE横枠行))
 						break;
-					w段数++;
+					段数++;
 				}
-				w作品.段数 = w段数;
-				w作品.盤面行 = w行.ToArray();
+				作品.段数 = 段数;
+				作品.盤面行 = 盤面行.ToArray();
 
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE持駒行))
-					w作品.攻方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE持駒行))
+					作品.攻方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
 				else
 					return null;
 			}
@@ -246,79 +244,78 @@ namespace Shogi3
 			}
 			try
 			{
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (!Regex.IsMatch(w2, RE注釈開始行))
-					return w作品;
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (!Regex.IsMatch(行, RE注釈開始行))
+					return 作品;
 			}
 			catch
 			{
-				return w作品;
+				return 作品;
 			}
 			try
 			{
-				var w注釈終 = "#注釈終了#|^fm(za|kt)\\s";
+				var 終了行 = "#注釈終了#|^fm(za|kt)\\s";
 				while (true)
 				{
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, false);
-					if (Regex.IsMatch(w2, w注釈終))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, false);
+					if (Regex.IsMatch(行, 終了行))
 						break;
-					w腕.Add(w2);
+					注釈行lst.Add(行);
 				}
 			}
 			catch
 			{
 			}
-			w作品.注釈行 = w腕.ToArray();
-			return w作品;
+			作品.注釈行 = 注釈行lst.ToArray();
+			return 作品;
 		}
 
 		static CL作品 NFM作品切出し(IEnumerable<string> テキスト列)
 		{
-			var w言 = テキスト列;
-			int w1 = 0;
-			string w2;
-			var w作品 = new CL作品();
+			int 読行i = 0;
+			string 行;
+			var 作品 = new CL作品();
 			try
 			{
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE_NFMルール手数タイトル))
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE_NFMルール手数タイトル))
 				{
-					w作品.タイトル = Regex.Replace(w2, RE_NFMルール手数タイトル, "$2");
-					w作品.ルール条件手数 = Regex.Replace(w2, RE_NFMルール手数タイトル, "$1");
+					作品.タイトル = Regex.Replace(行, RE_NFMルール手数タイトル, "$2");
+					作品.ルール条件手数 = Regex.Replace(行, RE_NFMルール手数タイトル, "$1");
 				}
 				else
 				{
-					w作品.ルール条件手数 = w2;
+					作品.ルール条件手数 = 行;
 				}
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE筋字行))
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE横枠行))
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE筋字行))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE横枠行))
 				{
-					w2 = Regex.Replace(w2, RE横枠行, "$1");
-					w作品.筋数 = w2.Length / 3;
+					行 = Regex.Replace(行, RE横枠行, "$1");
+					作品.筋数 = 行.Length / 3;
 				}
 				else
 				{
 					return null;
 				}
 
-				var w行 = new List<string>();
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				int w段数 = 1;
+				var 盤面行 = new List<string>();
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				int 段数 = 1;
 				while (true)
 				{
-					w行.Add(Regex.Replace(w2, RE盤面行, "$1"));
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (Regex.IsMatch(w2, RE横枠行))
+					盤面行.Add(Regex.Replace(行, RE盤面行, "$1"));
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (Regex.IsMatch(行, RE横枠行))
 						break;
-					w段数++;
+					段数++;
 				}
-				w作品.段数 = w段数;
-				w作品.盤面行 = w行.ToArray();
+				作品.段数 = 段数;
+				作品.盤面行 = 盤面行.ToArray();
 
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				w作品.攻方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				作品.攻方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
 			}
 			catch
 			{
@@ -326,114 +323,113 @@ namespace Shogi3
 			}
 			try
 			{
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (!Regex.IsMatch(w2, RE注釈開始行))
-					return w作品;
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (!Regex.IsMatch(行, RE注釈開始行))
+					return 作品;
 			}
 			catch
 			{
-				return w作品;
+				return 作品;
 			}
-			var w腕 = new List<string>();
+			var 注釈行lst = new List<string>();
 			try
 			{
-				var w注釈終 = "#注釈終了#|^nfm\\s";
+				var 終了行 = "#注釈終了#|^nfm\\s";
 				while (true)
 				{
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, false);
-					if (Regex.IsMatch(w2, w注釈終))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, false);
+					if (Regex.IsMatch(行, 終了行))
 						break;
-					w腕.Add(w2);
+					注釈行lst.Add(行);
 				}
 			}
 			catch
 			{
 			}
-			w作品.注釈行 = w腕.ToArray();
-			return w作品;
+			作品.注釈行 = 注釈行lst.ToArray();
+			return 作品;
 		}
 
 		static CL作品 FM作品切出し(IEnumerable<string> テキスト列)
 		{
-			var w言 = テキスト列;
-			int w1 = 0;
-			string w2;
-			var w作品 = new CL作品();
-			var w腕 = new List<string>();
+			int 読行i = 0;
+			string 行;
+			var 作品 = new CL作品();
+			var 注釈行lst = new List<string>();
 			try
 			{
 				while (true)
 				{
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (!Regex.IsMatch(w2, REオプション情報))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (!Regex.IsMatch(行, REオプション情報))
 						break;
-					if (Regex.IsMatch(w2, RE_FMフェアリー駒情報, RegexOptions.IgnoreCase))
-						w腕.Add(w2);
+					if (Regex.IsMatch(行, RE_FMフェアリー駒情報, RegexOptions.IgnoreCase))
+						注釈行lst.Add(行);
 				}
-				w作品.注釈行 = w腕.ToArray();
-				w作品.タイトル = w2;
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				var w3 = RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行;
-				if (Regex.IsMatch(w2, w3))
+				作品.注釈行 = 注釈行lst.ToArray();
+				作品.タイトル = 行;
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				var RE盤面部行 = RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行;
+				if (Regex.IsMatch(行, RE盤面部行))
 				{
-					if (Regex.IsMatch(w作品.タイトル, RE_NFMルール手数タイトル))
+					if (Regex.IsMatch(作品.タイトル, RE_NFMルール手数タイトル))
 					{
-						w作品.ルール条件手数 = Regex.Replace(w作品.タイトル, RE_NFMルール手数タイトル, "$1");
-						w作品.タイトル = Regex.Replace(w作品.タイトル, RE_NFMルール手数タイトル, "$2");
+						作品.ルール条件手数 = Regex.Replace(作品.タイトル, RE_NFMルール手数タイトル, "$1");
+						作品.タイトル = Regex.Replace(作品.タイトル, RE_NFMルール手数タイトル, "$2");
 					}
 					else
 					{
-						w作品.ルール条件手数 = w作品.タイトル;
-						w作品.タイトル = string.Empty;
+						作品.ルール条件手数 = 作品.タイトル;
+						作品.タイトル = string.Empty;
 					}
 				}
 				else
 				{
-					if (Regex.IsMatch(w2, RE_NFMルール手数タイトル))
+					if (Regex.IsMatch(行, RE_NFMルール手数タイトル))
 					{
-						w作品.タイトル = Regex.Replace(w2, RE_NFMルール手数タイトル, "$2");
-						w作品.ルール条件手数 = Regex.Replace(w2, RE_NFMルール手数タイトル, "$1");
+						作品.タイトル = Regex.Replace(行, RE_NFMルール手数タイトル, "$2");
+						作品.ルール条件手数 = Regex.Replace(行, RE_NFMルール手数タイトル, "$1");
 					}
 					else
 					{
-						w作品.ルール条件手数 = w2;
+						作品.ルール条件手数 = 行;
 					}
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
-				if (Regex.IsMatch(w2, RE持駒行))
+				if (Regex.IsMatch(行, RE持駒行))
 				{
-					w作品.受方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					作品.受方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
-				if (Regex.IsMatch(w2, RE筋字行))
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE横枠行))
+				if (Regex.IsMatch(行, RE筋字行))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE横枠行))
 				{
-					w2 = Regex.Replace(w2, RE横枠行, "$1");
-					w作品.筋数 = w2.Length / 3;
+					行 = Regex.Replace(行, RE横枠行, "$1");
+					作品.筋数 = 行.Length / 3;
 				}
 				else
 				{
 					return null;
 				}
 
-				var w行 = new List<string>();
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				int w段数 = 1;
+				var 盤面行 = new List<string>();
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				int 段数 = 1;
 				while (true)
 				{
-					w行.Add(Regex.Replace(w2, RE盤面行, "$1"));
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (Regex.IsMatch(w2, RE横枠行))
+					盤面行.Add(Regex.Replace(行, RE盤面行, "$1"));
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (Regex.IsMatch(行, RE横枠行))
 						break;
-					w段数++;
+					段数++;
 				}
-				w作品.段数 = w段数;
-				w作品.盤面行 = w行.ToArray();
+				作品.段数 = 段数;
+				作品.盤面行 = 盤面行.ToArray();
 
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE持駒行))
-					w作品.攻方持駒 = Regex.Replace(w2, RE持駒行, string.Empty);
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE持駒行))
+					作品.攻方持駒 = Regex.Replace(行, RE持駒行, string.Empty);
 				else
 					return null;
 			}
@@ -443,77 +439,76 @@ namespace Shogi3
 			}
 			try
 			{
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (!Regex.IsMatch(w2, RE注釈開始行))
-					return w作品;
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (!Regex.IsMatch(行, RE注釈開始行))
+					return 作品;
 			}
 			catch
 			{
-				return w作品;
+				return 作品;
 			}
 			try
 			{
-				var w注釈終 = @"#注釈終了#|^nfm\s";
+				var 終了行 = @"#注釈終了#|^nfm\s";
 				while (true)
 				{
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, false);
-					if (Regex.IsMatch(w2, w注釈終))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, false);
+					if (Regex.IsMatch(行, 終了行))
 						break;
-					w腕.Add(w2);
+					注釈行lst.Add(行);
 				}
 			}
 			catch
 			{
 			}
-			w作品.注釈行 = w腕.ToArray();
-			return w作品;
+			作品.注釈行 = 注釈行lst.ToArray();
+			return 作品;
 		}
 
-		static CL作品 FMO作品切出し2(IEnumerable<string> テキスト列)
+		static CL作品 最終図切出し(IEnumerable<string> テキスト列)
 		{
-			var w言 = テキスト列;
-			int w1 = 0;
-			string w2;
-			var w作品 = new CL作品();
-			w作品.タイトル = @"最終図";
-			w作品.ルール条件手数 = string.Empty;
+			int 読行i = 0;
+			string 行;
+			var 作品 = new CL作品();
+			作品.タイトル = @"最終図";
+			作品.ルール条件手数 = string.Empty;
 			try
 			{
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE持駒行2))
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE最終図持駒行))
 				{
-					w作品.受方持駒 = Regex.Replace(w2, RE持駒行2, string.Empty);
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
+					作品.受方持駒 = Regex.Replace(行, RE最終図持駒行, string.Empty);
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 				}
-				if (Regex.IsMatch(w2, RE筋字行2))
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE横枠行2))
+				if (Regex.IsMatch(行, RE最終図筋字行))
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE最終図横枠行))
 				{
-					w2 = Regex.Replace(w2, RE横枠行2, "$3");
-					w作品.筋数 = w2.Length / 3;
+					行 = Regex.Replace(行, RE最終図横枠行, "$3");
+					作品.筋数 = 行.Length / 3;
 				}
 				else
 				{
 					return null;
 				}
 
-				var w行 = new List<string>();
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				int w段数 = 1;
+				var 盤面行 = new List<string>();
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				int 段数 = 1;
 				while (true)
 				{
-					w行.Add(Regex.Replace(w2, RE盤面行2, "$3"));
-					w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-					if (Regex.IsMatch(w2, RE横枠行2))
+					盤面行.Add(Regex.Replace(行, RE最終図盤面行, "$3"));
+					行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+					if (Regex.IsMatch(行, RE最終図横枠行))
 						break;
-					w段数++;
+					段数++;
 				}
-				w作品.段数 = w段数;
-				w作品.盤面行 = w行.ToArray();
+				作品.段数 = 段数;
+				作品.盤面行 = 盤面行.ToArray();
 
-				w2 = CL作品抽出.テキスト取得(w言, ref w1, true);
-				if (Regex.IsMatch(w2, RE持駒行2))
-					w作品.攻方持駒 = Regex.Replace(w2, RE持駒行2, string.Empty);
+				行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
+				if (Regex.IsMatch(行, RE最終図持駒行))
+					作品.攻方持駒 = Regex.Replace(行, RE最終図持駒行, string.Empty);
 				else
 					return null;
 			}
@@ -521,7 +516,7 @@ namespace Shogi3
 			{
 				return null;
 			}
-			return w作品;
+			return 作品;
 		}
 	}
 }

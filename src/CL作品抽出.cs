@@ -43,10 +43,10 @@ namespace Shogi3
         //--------------------------
         // 横に並んだ二つの図の二つ目（最終図）
         //--------------------------
-        public const string RE持駒行2 = @"^.*持駒：.*持駒：";
-        public const string RE筋字行2 = RE筋字行;
-        public const string RE横枠行2 = @"^\+((---)+)\+.*\+((---)+)\+.*$";
-        public const string RE盤面行2 = @"^\|([^|]*)\|([^|]*)\|([^|]*)\|.*$";
+        public const string RE最終図持駒行 = @"^.*持駒：.*持駒：";
+        public const string RE最終図筋字行 = RE筋字行;
+        public const string RE最終図横枠行 = @"^\+((---)+)\+.*\+((---)+)\+.*$";
+        public const string RE最終図盤面行 = @"^\|([^|]*)\|([^|]*)\|([^|]*)\|.*$";
 
         // 配置の一駒：印、筋、段、駒（例：53銀、12a奔）
         const string RE配置駒 = @"^(\D*?)([0-9]+?)([0-9]|[a-z])([^0-9a-z].*)$";
