@@ -31,8 +31,8 @@ namespace Shogi3
 
 		public CL描画仕様(CL描画仕様 元情報)
 		{
-			foreach (var w1 in GetType().GetProperties())
-				w1.SetValue(this, w1.GetValue(元情報, null), null);
+			foreach (var プロパティ in GetType().GetProperties())
+				プロパティ.SetValue(this, プロパティ.GetValue(元情報, null), null);
 		}
 
 		void 初期設定(CL基本環境 基本環境, CL表示仕様 表示仕様, CL従属環境 従属環境, CL作品 作品)
@@ -91,50 +91,38 @@ namespace Shogi3
 					盤面下 + 従属環境.攻持駒行高 + 基本環境.最上段行間);
 				return;
 			}
-			using (var w画像 = new Bitmap(1, 1))
+			using (var 画像 = new Bitmap(1, 1))
 			{
-				using (var w描画 = Graphics.FromImage(w画像))
+				using (var 描画 = Graphics.FromImage(画像))
 				{
-					using (var w書式 = new StringFormat())
+					using (var 書式 = new StringFormat())
 					{
 						if (表示仕様.タイトル表示Q)
 						{
-							var w寸法F = w描画.MeasureString(作品.タイトル, 基本環境.語文字母, 1000, w書式);
-							var w寸法 = w寸法F.ToSize();
-							タイトル巾 = w寸法.Width;
+							タイトル巾 = 描画.MeasureString(作品.タイトル, 基本環境.語文字母, 1000, 書式).ToSize().Width;
 						}
 						if (表示仕様.ルール表示Q)
 						{
-							var w寸法F = w描画.MeasureString(作品.ルール条件手数, 基本環境.語文字母, 1000, w書式);
-							var w寸法 = w寸法F.ToSize();
-							ルール巾 = w寸法.Width;
+							ルール巾 = 描画.MeasureString(作品.ルール条件手数, 基本環境.語文字母, 1000, 書式).ToSize().Width;
 						}
 						if (作品.受方持駒ありQ && 表示仕様.受方持駒表示様 == EN受方持駒表示様.攻方持駒下)
 						{
-							var w寸法F = w描画.MeasureString("何方持駒", 基本環境.語文字母, 1000, w書式);
-							var w寸法 = w寸法F.ToSize();
-							持駒札巾 = w寸法.Width;
+							持駒札巾 = 描画.MeasureString("何方持駒", 基本環境.語文字母, 1000, 書式).ToSize().Width;
 						}
 						else
 						{
-							var w寸法F = w描画.MeasureString("持駒", 基本環境.語文字母, 1000, w書式);
-							var w寸法 = w寸法F.ToSize();
-							持駒札巾 = w寸法.Width;
+							持駒札巾 = 描画.MeasureString("持駒", 基本環境.語文字母, 1000, 書式).ToSize().Width;
 						}
 						if (表示仕様.攻方持駒表示Q)
 						{
-							var w寸法F = w描画.MeasureString(SC原画作成.持駒編集(作品.攻方持駒, 表示仕様.攻方持駒面表示様), 基本環境.駒面字母, 1000, w書式);
-							var w寸法 = w寸法F.ToSize();
-							攻方持駒巾 = w寸法.Width;
+							攻方持駒巾 = 描画.MeasureString(SC原画作成.持駒編集(作品.攻方持駒, 表示仕様.攻方持駒面表示様), 基本環境.駒面字母, 1000, 書式).ToSize().Width;
 						}
 						if (作品.受方持駒ありQ && 表示仕様.受方持駒表示様 != EN受方持駒表示様.表示しない)
 						{
-							var w寸法F = w描画.MeasureString(SC原画作成.持駒編集(作品.受方持駒, 表示仕様.受方持駒面表示様), 基本環境.駒面字母, 1000, w書式);
-							var w寸法 = w寸法F.ToSize();
-							受方持駒巾 = w寸法.Width;
+							受方持駒巾 = 描画.MeasureString(SC原画作成.持駒編集(作品.受方持駒, 表示仕様.受方持駒面表示様), 基本環境.駒面字母, 1000, 書式).ToSize().Width;
 						}
 						if (表示仕様.注釈表示Q && 作品.注釈ありQ)
-							最大注釈行巾 = Enumerable.Max(作品.注釈行, x => w描画.MeasureString(x, 基本環境.語文字母, 1000, w書式).ToSize().Width);
+							最大注釈行巾 = Enumerable.Max(作品.注釈行, x => 描画.MeasureString(x, 基本環境.語文字母, 1000, 書式).ToSize().Width);
 					}
 				}
 			}
