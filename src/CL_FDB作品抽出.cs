@@ -42,7 +42,6 @@ namespace Shogi3
 
         static CL作品 FDB作品切出し(IEnumerable<string> テキスト列,string 終了文字列)
         {
-            var 作品列挙 = テキスト列;
             var 読行i = 0;
 
             try
@@ -52,7 +51,7 @@ namespace Shogi3
 
             for (;;)         // 読走査
             {
-                var 行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);
+                var 行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 
                 if (Regex.IsMatch(行, 終了文字列))
                 { break; }
@@ -78,7 +77,7 @@ namespace Shogi3
                     {
                         for (;;)         // 備考読走査
                         {
-                            行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);
+                            行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
 
                             if (Regex.IsMatch(行,"^／備考"))
                             { break; }
@@ -115,13 +114,13 @@ namespace Shogi3
                 }
                 else if(Regex.IsMatch(行,"^攻方：|^下方："))
                 {
-                    var 行数 = Regex.Replace(行,"^攻方：|^下方：",string.Empty);
-                    CL作品抽出.盤面行作成(作品,行数,(x,y)=>string.IsNullOrEmpty(x)?' ':'n');
+                    var 配置 = Regex.Replace(行,"^攻方：|^下方：",string.Empty);
+                    CL作品抽出.盤面行作成(作品,配置,(x,y)=>string.IsNullOrEmpty(x)?' ':'n');
                 }
                 else if (Regex.IsMatch(行,"^受方：|^上方："))
                 {
-                    var 行数 = Regex.Replace(行,"^受方：|^上方：",string.Empty);
-                    CL作品抽出.盤面行作成(作品,行数,(x,y)=>string.IsNullOrEmpty(x)?'v':'n');
+                    var 配置 = Regex.Replace(行,"^受方：|^上方：",string.Empty);
+                    CL作品抽出.盤面行作成(作品,配置,(x,y)=>string.IsNullOrEmpty(x)?'v':'n');
                 }
                 else if (Regex.IsMatch(行,"^攻方持駒："))
                 {

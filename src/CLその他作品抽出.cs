@@ -20,7 +20,6 @@ namespace Shogi3
 
         static CL作品 その他作品切出し(List<string> テキスト列)
         {
-            var 作品列挙 = テキスト列;
             var 読行i = 0;
 
             var 作品 = new CL作品();
@@ -30,10 +29,10 @@ namespace Shogi3
             try
             {
 
-            行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);
+            行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
             作品.タイトル = 行;
 
-            行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);                // １行目取得‥‥盤外解説等期待
+            行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);                // １行目取得‥‥盤外解説等期待
             if (Regex.IsMatch(行,RE持駒行 + "|" + RE筋字行 + "|" + RE横枠行))      // タイトル無
             {
                 if (Util.Not(Regex.IsMatch(作品.タイトル,RE筋字行)))
@@ -43,17 +42,17 @@ namespace Shogi3
             else
             { 
                 作品.ルール条件手数 = 行;  // 題末
-                行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);
+                行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
             }
 
             if (Regex.IsMatch(行,RE持駒行))
             { 
                 作品.受方持駒 = Regex.Replace(行,RE持駒行,string.Empty);
-                行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);
+                行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
             }
              
             if (Regex.IsMatch(行,RE筋字行))      
-            { 行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);}
+            { 行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);}
             
             if (Regex.IsMatch(行,RE横枠行))
             { 
@@ -66,12 +65,12 @@ namespace Shogi3
             { return null; }
 
             var 盤面行 = new List<string>();
-            行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);
+            行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);
             var 段数 = 1;
             for (;;)
             {
                 盤面行.Add(Regex.Replace(行,RE盤面行,"$1"));          // 枠括
-                行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);          // ？行目取得‥‥盤外解説等期待
+                行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);          // ？行目取得‥‥盤外解説等期待
                 if (Regex.IsMatch(行,RE横枠行))
                 { break;}       // 枠行
                 段数++;
@@ -81,7 +80,7 @@ namespace Shogi3
             { return null; }
             作品.盤面行 = 盤面行.ToArray();
 
-            行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);          
+            行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);          
             if (Regex.IsMatch(行,RE持駒行))
             { 作品.攻方持駒 = Regex.Replace(行,RE持駒行,string.Empty); }
             }
@@ -90,7 +89,7 @@ namespace Shogi3
             
             try
             {
-                行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, true);          // 評言開始行はスキップ
+                行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, true);          // 評言開始行はスキップ
                  if (Util.Not(Regex.IsMatch(行,RE注釈開始行)))
                 { return 作品; }              // 評言の終了行は読まない
             }
@@ -99,11 +98,10 @@ namespace Shogi3
 
             try
             {
-                var 終了行 = RE注釈終了行;
                 for (;;)
                 {
-                     行 = CL作品抽出.テキスト取得(作品列挙, ref 読行i, false);    // 評言の１行目
-                     if (Regex.IsMatch(行,終了行))
+                     行 = CL作品抽出.テキスト取得(テキスト列, ref 読行i, false);    // 評言の１行目
+                     if (Regex.IsMatch(行,RE注釈終了行))
                      { break;}
                      注釈行lst.Add(行);
                 }
