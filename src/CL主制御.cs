@@ -200,10 +200,8 @@ namespace Shogi3 {
         return;
       }
       出力ファイルパス = 出力ファイルパス0;
-      string 拡張子 = System.IO.Path.GetExtension(出力ファイルパス).ToLower();
-      Rectangle 切取区画0 = 切取区画;
-      Rectangle change_area_tmp = new Rectangle(切取区画0.Left + 移動量横, 切取区画.Top + 移動量竪, 切取区画.Width, 切取区画.Height);
-      SC原画作成.EMF出力(基本環境, 表示仕様, 従属環境, 作品列[作品番号], 出力ファイルパス, change_area_tmp);
+      Rectangle 移動切取区画 = new Rectangle(切取区画.Left + 移動量横, 切取区画.Top + 移動量竪, 切取区画.Width, 切取区画.Height);
+      SC原画作成.EMF出力(基本環境, 表示仕様, 従属環境, 作品列[作品番号], 出力ファイルパス, 移動切取区画);
 
       MessageBox.Show(出力ファイルパス + "に保存しました...", Shogi3.名前, MessageBoxButtons.OK, MessageBoxIcon.Information);
     }
