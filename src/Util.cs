@@ -88,7 +88,7 @@ namespace Shogi3
 
         static public Color 色反転(Color 色)
         {
-            return(Color.FromArgb((Byte)(~(Byte)色.R),(Byte)(~(Byte)色.G),(Byte)(~(Byte)色.B)));
+            return(Color.FromArgb((Byte)~色.R,(Byte)~色.G,(Byte)~色.B));
         }
 
         static public string 色名(Color 色  )
