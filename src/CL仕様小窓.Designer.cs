@@ -39,7 +39,7 @@ namespace Shogi3
 			this.受方持駒表示盤面上肢 = new System.Windows.Forms.RadioButton();
 			this.受方持駒表示しない肢 = new System.Windows.Forms.RadioButton();
 			this.受持表パ札 = new System.Windows.Forms.Label();
-			this.受持表パ肢 = new System.Windows.Forms.GroupBox();
+			this.受持表パ囲 = new System.Windows.Forms.GroupBox();
 			this.受方持駒表示駒駒駒肢 = new System.Windows.Forms.RadioButton();
 			this.受方持駒表示駒駒肢 = new System.Windows.Forms.RadioButton();
 			this.受方持駒表示駒ｎ肢 = new System.Windows.Forms.RadioButton();
@@ -90,7 +90,7 @@ namespace Shogi3
 			this.攻持表有無囲.SuspendLayout();
 			this.攻持表パ囲.SuspendLayout();
 			this.受持表位置囲.SuspendLayout();
-			this.受持表パ肢.SuspendLayout();
+			this.受持表パ囲.SuspendLayout();
 			this.注釈表示有無囲.SuspendLayout();
 			this.筋段字表有無格.SuspendLayout();
 			this.段字表有無囲.SuspendLayout();
@@ -125,7 +125,7 @@ namespace Shogi3
 			this.仕様小窓格.Controls.Add(this.受持表位置札, 1, 5);
 			this.仕様小窓格.Controls.Add(this.受持表位置囲, 2, 5);
 			this.仕様小窓格.Controls.Add(this.受持表パ札, 1, 6);
-			this.仕様小窓格.Controls.Add(this.受持表パ肢, 2, 6);
+			this.仕様小窓格.Controls.Add(this.受持表パ囲, 2, 6);
 			this.仕様小窓格.Controls.Add(this.注釈表示有無札, 1, 7);
 			this.仕様小窓格.Controls.Add(this.注釈表示有無囲, 2, 7);
 			this.仕様小窓格.Controls.Add(this.筋段字表有無札, 1, 8);
@@ -446,19 +446,19 @@ namespace Shogi3
 			this.受持表パ札.Text = "受方持駒表示パターン";
 			this.受持表パ札.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// 受持表パ肢
+			// 受持表パ囲
 			// 
-			this.受持表パ肢.Controls.Add(this.受方持駒表示駒駒駒肢);
-			this.受持表パ肢.Controls.Add(this.受方持駒表示駒駒肢);
-			this.受持表パ肢.Controls.Add(this.受方持駒表示駒ｎ肢);
-			this.受持表パ肢.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.受持表パ肢.Location = new System.Drawing.Point(142, 191);
-			this.受持表パ肢.Margin = new System.Windows.Forms.Padding(2);
-			this.受持表パ肢.Name = "受持表パ肢";
-			this.受持表パ肢.Padding = new System.Windows.Forms.Padding(2);
-			this.受持表パ肢.Size = new System.Drawing.Size(268, 33);
-			this.受持表パ肢.TabIndex = 0;
-			this.受持表パ肢.TabStop = false;
+			this.受持表パ囲.Controls.Add(this.受方持駒表示駒駒駒肢);
+			this.受持表パ囲.Controls.Add(this.受方持駒表示駒駒肢);
+			this.受持表パ囲.Controls.Add(this.受方持駒表示駒ｎ肢);
+			this.受持表パ囲.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.受持表パ囲.Location = new System.Drawing.Point(142, 191);
+			this.受持表パ囲.Margin = new System.Windows.Forms.Padding(2);
+			this.受持表パ囲.Name = "受持表パ囲";
+			this.受持表パ囲.Padding = new System.Windows.Forms.Padding(2);
+			this.受持表パ囲.Size = new System.Drawing.Size(268, 33);
+			this.受持表パ囲.TabIndex = 0;
+			this.受持表パ囲.TabStop = false;
 			// 
 			// 受方持駒表示駒駒駒肢
 			// 
@@ -1059,8 +1059,8 @@ namespace Shogi3
 			this.攻持表パ囲.PerformLayout();
 			this.受持表位置囲.ResumeLayout(false);
 			this.受持表位置囲.PerformLayout();
-			this.受持表パ肢.ResumeLayout(false);
-			this.受持表パ肢.PerformLayout();
+			this.受持表パ囲.ResumeLayout(false);
+			this.受持表パ囲.PerformLayout();
 			this.注釈表示有無囲.ResumeLayout(false);
 			this.注釈表示有無囲.PerformLayout();
 			this.筋段字表有無格.ResumeLayout(false);
@@ -1097,7 +1097,7 @@ namespace Shogi3
 		private System.Windows.Forms.RadioButton 攻方持駒表示駒ｎ肢;
 		private System.Windows.Forms.RadioButton 攻方持駒表示駒駒肢;
 		private System.Windows.Forms.RadioButton 攻方持駒表示駒駒駒肢;
-		private System.Windows.Forms.GroupBox 受持表パ肢;
+		private System.Windows.Forms.GroupBox 受持表パ囲;
 		private System.Windows.Forms.RadioButton 受方持駒表示駒ｎ肢;
 		private System.Windows.Forms.RadioButton 受方持駒表示駒駒肢;
 		private System.Windows.Forms.RadioButton 受方持駒表示駒駒駒肢;

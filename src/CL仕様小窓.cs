@@ -49,8 +49,8 @@ namespace Shogi3
 		/// </summary>
 		private void CL仕様小窓_Load(object sender, EventArgs e)
 		{
-			int s_左 = System.Math.Min(this.呼出し元.Left + this.呼出し元.Width, Screen.PrimaryScreen.WorkingArea.Right - this.Width);
-			仕様小窓.Location = new System.Drawing.Point(s_左, 呼出し元.Top + SystemInformation.CaptionHeight);	// 位置を設定
+			int 左 = System.Math.Min(this.呼出し元.Left + this.呼出し元.Width, Screen.PrimaryScreen.WorkingArea.Right - this.Width);
+			仕様小窓.Location = new System.Drawing.Point(左, 呼出し元.Top + SystemInformation.CaptionHeight);	// 位置を設定
 		}
 
 		/// <summary>
@@ -122,18 +122,18 @@ namespace Shogi3
 			段字表示有肢.Checked = 主制御.表示仕様.段字表示Q;
 			段字表示無肢.Checked = Util.Not(主制御.表示仕様.段字表示Q);
 
-			CL作品 s_作品 = 主制御.作品列[主制御.作品番号];
-			筋数.Text = string.Format("{0,2}", s_作品.筋数);
-			段数.Text = string.Format("{0,2}", s_作品.段数);
-			終了筋値.Maximum = s_作品.筋数;
-			終了段値.Maximum = s_作品.段数;
+			CL作品 作品 = 主制御.作品列[主制御.作品番号];
+			筋数.Text = string.Format("{0,2}", 作品.筋数);
+			段数.Text = string.Format("{0,2}", 作品.段数);
+			終了筋値.Maximum = 作品.筋数;
+			終了段値.Maximum = 作品.段数;
 			開始筋値.Value = 主制御.表示仕様.開始筋;
 			開始段値.Value = 主制御.表示仕様.開始段;
 			終了筋値.Value = 主制御.表示仕様.終了筋;
 			終了段値.Value = 主制御.表示仕様.終了段;
 
-			筋開始数字値.Maximum = s_作品.筋数;
-			段開始数字値.Maximum = s_作品.段数;
+			筋開始数字値.Maximum = 作品.筋数;
+			段開始数字値.Maximum = 作品.段数;
 			筋開始数字値.Value = 主制御.表示仕様.筋開始数字;
 			段開始数字値.Value = 主制御.表示仕様.段開始数字;
 

@@ -41,8 +41,8 @@ namespace Shogi3
         public List<CL作品> ToList()
         {
             var 作品List = new List<CL作品>();
-            for (var 読行i=0;読行i<作品列.Length;読行i++)
-            { 作品List.Add(作品列[読行i]); }
+            for (var 作品i=0;作品i<作品列.Length;作品i++)
+            { 作品List.Add(作品列[作品i]); }
             return(作品List);
         }
     }

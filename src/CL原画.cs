@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Shogi3
 {
     //----------------------------------------------
-    // 枡環境
+    // 原画
     //----------------------------------------------
     public class CL原画:IDisposable
     {

@@ -154,8 +154,8 @@ namespace Shogi3
       項目名辞書.Add("外枠線巾", "盤面外枠線巾");
 
       プロパティ名辞書 = new Dictionary<string, string>();
-      foreach(KeyValuePair<string, string> payload in 項目名辞書) {
-        プロパティ名辞書.Add(payload.Value, payload.Key);
+      foreach(KeyValuePair<string, string> 項目 in 項目名辞書) {
+        プロパティ名辞書.Add(項目.Value, 項目.Key);
       }
     }
 

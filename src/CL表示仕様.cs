@@ -28,9 +28,9 @@ namespace Shogi3
         }
         public CL表示仕様(CL表示仕様 元仕様)
         {
-            foreach (var x in GetType().GetProperties())
+            foreach (var プロパティ in GetType().GetProperties())
             {
-                x.SetValue(this, x.GetValue(元仕様, null), null);
+                プロパティ.SetValue(this, プロパティ.GetValue(元仕様, null), null);
             }
         }
 

@@ -128,8 +128,8 @@ namespace Shogi3
         // 主画面の上にドロップされたファイルを読み込んで、作品を描画する
         private void CL主画面_DragDrop(object sender, DragEventArgs e)
         {
-            String[] drapfilepaths = e.Data.GetData(DataFormats.FileDrop, false) as String[];
-            this.主制御.作品読込み(drapfilepaths[0]);
+            String[] ドロップファイル列 = e.Data.GetData(DataFormats.FileDrop, false) as String[];
+            this.主制御.作品読込み(ドロップファイル列[0]);
             this.新規作品描画();
         }
 
