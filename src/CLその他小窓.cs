@@ -180,23 +180,23 @@ public class CLその他小窓 : Form {
 			主制御.基本環境.画像データ形式		 		= 画像データ形式択.Text;
 
 			switch(描画文字列処理指定択.Text){
-				case "AntiAlias":
+				case CL基本環境.字定AntiAlias:
 					主制御.基本環境.描画文字列処理指定 = TextRenderingHint.AntiAlias;
 					break;
 				
-				case "AntiAliasGridFit":
+				case CL基本環境.字定AntiAliasGridFit:
 					主制御.基本環境.描画文字列処理指定 = TextRenderingHint.AntiAliasGridFit;
 					break;
 
-				case "ClearTypeGridFit":
+				case CL基本環境.字定ClearTypeGridFit:
 					主制御.基本環境.描画文字列処理指定 = TextRenderingHint.ClearTypeGridFit;
 					break;
 
-				case "SingleBitPerPixel":
+				case CL基本環境.字定SingleBitPerPixel:
 					主制御.基本環境.描画文字列処理指定 = TextRenderingHint.SingleBitPerPixel;
 					break;
 
-				case "SingleBitPerPixelGridFit":
+				case CL基本環境.字定SingleBitPerPixelGridFit:
 					主制御.基本環境.描画文字列処理指定 = TextRenderingHint.SingleBitPerPixelGridFit;
 					break;
 
