@@ -385,7 +385,7 @@ namespace Shogi3
         return(string.Format("{0} = {1}", 項目名辞書[pi.Name], 値.ToString()));
       }
       if(tt == typeof(string)) {
-        return(string.Format("{0} = {1}", 項目名辞書[pi.Name], (string)pi.GetValue(this,null)));
+        return(string.Format("{0} = {1}", 項目名辞書[pi.Name], pi.GetValue(this,null)));
       }
       if(tt == typeof(Color)) {
         return(string.Format("{0} = {1}", 項目名辞書[pi.Name], Util.色名((Color)pi.GetValue(this,null))));
