@@ -30,8 +30,7 @@ namespace Shogi3
 						while (true)
 						{
 							未読行列 = 未読行列.SkipWhile(x => !Regex.IsMatch(x, RE最終図OR開始行));
-							var 要素数 = 未読行列.Count();
-							if (要素数 == 0)
+							if (未読行列.Count() == 0)
 								break;
 							if (Regex.IsMatch(未読行列.ElementAt(0), RE開始行))
 							{
